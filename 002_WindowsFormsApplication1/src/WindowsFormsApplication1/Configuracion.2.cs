@@ -435,9 +435,7 @@ namespace WindowsFormsApplication1
                 p.numero = cbox_ordenador_num.Text;
                 p.ip = txt_ordenador_ip.Text;
                 p.tipo = cbox_ordenador_tipo.Text;
-                // Values above 32767 in the port control make Convert.ToInt16 throw before the
-                // entry is added.
-                p.puerto = Convert.ToInt16(cbox_ordenador_puerto.Value);
+                p.puerto = Convert.ToInt32(cbox_ordenador_puerto.Value);
                 listaPuestos.Add(p);
                 // With chk_mantener_conf checked, port, type and IP stay filled so several
                 // counters with the same settings can be added in a row.
@@ -465,7 +463,7 @@ namespace WindowsFormsApplication1
 
             XmlSerializer s = new XmlSerializer(typeof(List<Puesto>));
 
-            TextWriter Filestream = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml");
+            TextWriter Filestream = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\direcciones_puestos.xml");
             s.Serialize(Filestream, listaPuestos);
             Filestream.Close();
         }
@@ -491,7 +489,7 @@ namespace WindowsFormsApplication1
                 settings.DtdProcessing = DtdProcessing.Prohibit;
                 settings.XmlResolver = null;
 
-                using (TextReader Filestream = new StreamReader(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml"))
+                using (TextReader Filestream = new StreamReader(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\direcciones_puestos.xml"))
                 using (XmlReader reader = XmlReader.Create(Filestream, settings))
                 {
                     // Deserialize returns a new list instance, so the grid must be rebound to it
@@ -504,7 +502,7 @@ namespace WindowsFormsApplication1
             {
                 XmlSerializer s = new XmlSerializer(typeof(List<Puesto>));
 
-                TextWriter Filestream = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml");
+                TextWriter Filestream = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\direcciones_puestos.xml");
                 s.Serialize(Filestream, listaPuestos);
                 Filestream.Close();
             }

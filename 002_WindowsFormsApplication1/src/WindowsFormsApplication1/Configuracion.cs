@@ -381,6 +381,7 @@ namespace WindowsFormsApplication1
             this.KeyPreview = true;
             Cursor.Show();
             leerXml();
+            validarbotones();
             // If cbox_ordenador_tipo has no items, setting SelectedIndex to 0 throws
             // ArgumentOutOfRangeException. The empty catch lets the form open anyway, with no type
             // selected.
