@@ -1,5 +1,9 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Turnero.Properties;
 using WindowsFormsApplication3;
@@ -67,6 +71,51 @@ namespace TurneroCliente.Tests
                 leave.Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.True(Control<Button>(form, "btn_guardar").Enabled);
             }
+        }
+
+        [Fact]
+        public void ViewTickets_lista_los_tickets_pendientes_del_grupo()
+        {
+            var servidor = new TcpListener(IPAddress.Loopback, 0);
+            servidor.Start();
+            var hilo = new Thread(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    using (var cliente = servidor.AcceptTcpClient())
+                    using (var lector = new StreamReader(cliente.GetStream()))
+                    using (var escritor = new StreamWriter(cliente.GetStream()))
+                    {
+                        if (lector.ReadLine() == "G1")
+                        {
+                            escritor.Write("A014\nA015\n");
+                        }
+                    }
+                }
+            });
+            hilo.Start();
+            Settings.Default.Reset();
+            Settings.Default.ip_destino = "127.0.0.1";
+            Settings.Default.puerto_destino = ((IPEndPoint)servidor.LocalEndpoint).Port.ToString();
+
+            using (var form = new ViewTickets("G1"))
+            {
+                DataGridView grid = Control<DataGridView>(form, "dgv_tickets");
+                Assert.Equal("A014", grid.Rows[0].Cells[0].Value);
+                Assert.Equal("A015", grid.Rows[1].Cells[0].Value);
+                Assert.Equal("Total:2", Control<Label>(form, "lbl_total").Text);
+                Assert.Equal("Pending tickets", form.Text);
+            }
+
+            Settings.Default.idioma = 2;
+            using (var form = new ViewTickets("G2"))
+            {
+                Assert.Equal("Total:0", Control<Label>(form, "lbl_total").Text);
+                Assert.Equal("Senhas pendentes", form.Text);
+                Assert.Equal("Fechar", Control<Button>(form, "btn_close").Text);
+            }
+            hilo.Join();
+            servidor.Stop();
         }
     }
 }

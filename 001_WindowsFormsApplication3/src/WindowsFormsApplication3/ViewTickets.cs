@@ -2,6 +2,8 @@ namespace WindowsFormsApplication3
 {
     using System;
     using System.Collections;
+    using System.IO;
+    using System.Net.Sockets;
     using System.Windows.Forms;
 
     public partial class ViewTickets : Form
@@ -16,7 +18,7 @@ namespace WindowsFormsApplication3
         {
             // Runs first because it creates the controls the next lines write to.
             InitializeComponent();
-            // listaTickets must already hold a list here, since the total and tes() both read it.
+            leerTickets(group);
             this.lbl_total.Text = "Total:" + listaTickets.Count; //mostrar la cantidad de tickets pendientes
             tes();
             if (Turnero.Properties.Settings.Default.idioma == 0)
@@ -44,6 +46,36 @@ namespace WindowsFormsApplication3
                 this.btn_close.Text = "Fechar";
             }
         }
+        /// <summary>
+        /// Asks the ticket server at ip_destino:puerto_destino for the group's pending tickets: it
+        /// sends the group and a newline, then reads one ticket per line until the server closes
+        /// the connection. Each window gets a new list, so it never shows another window's tickets.
+        /// </summary>
+        private void leerTickets(string group)
+        {
+            listaTickets = new ArrayList();
+            try
+            {
+                using (TcpClient cliente = new TcpClient(Turnero.Properties.Settings.Default.ip_destino,
+                                                         Convert.ToInt32(Turnero.Properties.Settings.Default.puerto_destino)))
+                using (StreamReader lector = new StreamReader(cliente.GetStream()))
+                using (StreamWriter escritor = new StreamWriter(cliente.GetStream()))
+                {
+                    escritor.Write(group + "\n");
+                    escritor.Flush();
+                    string ticket;
+                    while ((ticket = lector.ReadLine()) != null)
+                    {
+                        listaTickets.Add(ticket);
+                    }
+                }
+            }
+            catch
+            {
+                DialogResult result = MessageBox.Show(this, "Error al leer los tickets pendientes", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         public void tes()
         {
             for (int i = 0; i < listaTickets.Count; i++)
