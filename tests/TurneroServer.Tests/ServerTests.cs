@@ -52,11 +52,13 @@ namespace TurneroServer.Tests
                 Control<NumericUpDown>(form, "num_logo_x").Value = -20;
                 Control<TextBox>(form, "txt_tiempo_ciudad").Text = "Rosario";
                 Control<TextBox>(form, "txt_puerto_local").Text = "6001";
+                Control<NumericUpDown>(form, "numWaitTime").Value = 7;
                 form.guardarConfiguracion();
             }
             Settings.Default.Reload();
             Assert.Equal(1024, Settings.Default.display_x);
             Assert.Equal(800, Settings.Default.marquee_x);
+            Configuracion.waitTime = 0;
 
             using (var form = new Configuracion())
             {
@@ -66,6 +68,7 @@ namespace TurneroServer.Tests
                 Assert.Equal(-20, Control<NumericUpDown>(form, "num_logo_x").Value);
                 Assert.Equal("Rosario", Control<TextBox>(form, "txt_tiempo_ciudad").Text);
                 Assert.Equal("6001", Control<TextBox>(form, "txt_puerto_local").Text);
+                Assert.Equal(7, Control<NumericUpDown>(form, "numWaitTime").Value);
             }
         }
 

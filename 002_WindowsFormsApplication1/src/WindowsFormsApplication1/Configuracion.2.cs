@@ -262,10 +262,7 @@ namespace WindowsFormsApplication1
             txt_tiempo_ciudad.Text = Settings.Default.tiempo_ciudad;
 
 
-            // numWaitTime is filled from the waitTime field before the field is reloaded from
-            // settings further down. The box shows whatever the field held when this method was
-            // entered.
-            numWaitTime.Value = waitTime;
+            numWaitTime.Value = Settings.Default.waitTime;
             cbox_color_parpadeo.Text = Settings.Default.color_parpadeo;
            
             cbox_box_actual_fuente.Text = Settings.Default.box_fuente;
