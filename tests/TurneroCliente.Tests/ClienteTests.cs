@@ -57,7 +57,7 @@ namespace TurneroCliente.Tests
         }
 
         [Fact]
-        public void Guardar_queda_deshabilitado_mientras_la_IP_no_es_valida()
+        public void Guardar_no_acepta_una_IP_ni_un_puerto_no_validos()
         {
             Settings.Default.Reset();
             using (var form = new Configuracion())
@@ -70,6 +70,15 @@ namespace TurneroCliente.Tests
                 Control<TextBox>(form, "txt_ip_destino").Text = "127.0.0.1";
                 leave.Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.True(Control<Button>(form, "btn_guardar").Enabled);
+
+                MethodInfo guardar = form.GetType().GetMethod("btn_guardar_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                Control<TextBox>(form, "txt_puerto_destino").Text = "70000";
+                guardar.Invoke(form, new object[] { null, EventArgs.Empty });
+                Control<TextBox>(form, "txt_puerto_destino").Text = "6001";
+                Control<TextBox>(form, "txt_puerto_local").Text = "70000";
+                guardar.Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal("5001", Settings.Default.puerto_destino);
+                Assert.Equal("5000", Settings.Default.puerto_local);
             }
         }
 

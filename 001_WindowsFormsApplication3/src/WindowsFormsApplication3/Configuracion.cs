@@ -112,14 +112,14 @@ namespace WindowsFormsApplication3
                 if (!IsIPv4(txt_ip_destino.Text)){ return; }
                 // Convert.ToInt32 throws on empty or non-numeric text. The catch below then
                 // reports it as a save error, and nothing is stored.
-                if (Convert.ToInt32(txt_puerto_destino.Text) < 1 &&
-                    Convert.ToInt32(txt_puerto_destino.Text) < 999999)
+                if (Convert.ToInt32(txt_puerto_destino.Text) < 1 ||
+                    Convert.ToInt32(txt_puerto_destino.Text) > 65535)
                 {
                     return;
                 }
 
-                if (Convert.ToInt32(txt_puerto_local.Text) < 1 &&
-                    Convert.ToInt32(txt_puerto_local.Text) < 999999)
+                if (Convert.ToInt32(txt_puerto_local.Text) < 1 ||
+                    Convert.ToInt32(txt_puerto_local.Text) > 65535)
                 { return; }
                 
 
