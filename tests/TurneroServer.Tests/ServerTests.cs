@@ -57,7 +57,7 @@ namespace TurneroServer.Tests
             }
             Settings.Default.Reload();
             Assert.Equal(1024, Settings.Default.display_x);
-            Assert.Equal(800, Settings.Default.marquee_x);
+            Assert.Equal(1024, Settings.Default.marquee_x);
             Configuracion.waitTime = 0;
 
             using (var form = new Configuracion())
@@ -69,7 +69,14 @@ namespace TurneroServer.Tests
                 Assert.Equal("Rosario", Control<TextBox>(form, "txt_tiempo_ciudad").Text);
                 Assert.Equal("6001", Control<TextBox>(form, "txt_puerto_local").Text);
                 Assert.Equal(7, Control<NumericUpDown>(form, "numWaitTime").Value);
+
+                Control<TextBox>(form, "txt_puerto_local").Text = "";
+                Control<TextBox>(form, "txt_marquee1").Text = "Hola";
+                form.guardarConfiguracion();
             }
+            Settings.Default.Reload();
+            Assert.Equal(6001, Settings.Default.puerto_local);
+            Assert.Equal("Hola", Settings.Default.marquee_text1);
         }
 
         [Fact]

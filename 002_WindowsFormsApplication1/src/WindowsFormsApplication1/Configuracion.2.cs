@@ -121,10 +121,7 @@ namespace WindowsFormsApplication1
             Settings.Default.marquee_text5 = txt_marquee5.Text;
             Settings.Default.marquee_url = txt_marquee_url.Text;
 
-            // display_x is only written further down, so marquee_x receives the display_x value
-            // saved before this call. A new width typed in the form reaches the marquee only on
-            // the following save.
-            Settings.Default.marquee_x = Settings.Default.display_x;
+            Settings.Default.marquee_x = Convert.ToInt32(num_display_x.Value);
             Settings.Default.marquee_y = Convert.ToInt16(num_marquee_y.Value);
             Settings.Default.marquee_velocity = Convert.ToInt16(tbar_marquee_velocity.Value);
             Settings.Default.marquee_size = Convert.ToInt16(num_marquee_size.Value);
@@ -148,10 +145,13 @@ namespace WindowsFormsApplication1
             Settings.Default.reproducir_video_segundos = reproducir_video_segundos;
             Settings.Default.reproducir_video_ruta = reproducir_video_ruta;
 
-            // Convert.ToInt32 throws on empty or non-numeric text. That exception escapes before
-            // Save and generarXml run, so the values assigned above stay in memory but are not
-            // persisted.
-            puerto_local = Convert.ToInt32(txt_puerto_local.Text);
+            // Empty or non-numeric text keeps the port read by leerConfiguracion, so the rest is
+            // still saved.
+            int puerto;
+            if (Int32.TryParse(txt_puerto_local.Text, out puerto))
+            {
+                puerto_local = puerto;
+            }
             Settings.Default.puerto_local = puerto_local;
 
             Settings.Default.mostrar = mostrar;
@@ -380,12 +380,14 @@ namespace WindowsFormsApplication1
             texto_titulo = "Atención";
             texto_mensaje = "Deberá reiniciar TurneroServer para que los cambios sean tomados, ¿Desea continuar?";
 
-            // The box offers only OK, so the result is not used to decide anything. Saving and
-            // closing always follow.
-            DialogResult result = MessageBox.Show(this, texto_mensaje, texto_titulo, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); ;
+            // Saving and closing follow only when the user answers OK; Cancel keeps the form open.
+            DialogResult result = MessageBox.Show(this, texto_mensaje, texto_titulo, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk); ;
 
-            guardarConfiguracion();
-            this.Close();
+            if (result == DialogResult.OK)
+            {
+                guardarConfiguracion();
+                this.Close();
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
