@@ -1,5 +1,5 @@
 // Stand-in for Windows Media Player's COM interop assemblies (AxWMPLib and WMPLib), which no
-// package registry serves. Configuracion.2.cs imports both namespaces and uses none of their
+// package registry serves. Configuracion.Ajustes.cs imports both namespaces and uses none of their
 // members, so the namespaces alone are declared here.
 namespace AxWMPLib { }
 
