@@ -96,7 +96,7 @@ namespace TurneroServer.Tests
         {
             Control<ComboBox>(form, "cbox_ordenador_num").Text = numero;
             Control<TextBox>(form, "txt_ordenador_ip").Text = ip;
-            Control<NumericUpDown>(form, "cbox_ordenador_puerto").Value = puerto;
+            Control<NumericUpDown>(form, "num_ordenador_puerto").Value = puerto;
             Control<Button>(form, "btn_ordenador_agregar").PerformClick();
         }
 
@@ -114,7 +114,7 @@ namespace TurneroServer.Tests
                 Control<ComboBox>(form, "cbox_ordenador_tipo").SelectedIndex = 1;
                 Agregar(form, "001", "127.0.0.1", 40000);
                 Assert.Equal("", Control<TextBox>(form, "txt_ordenador_ip").Text);
-                Assert.Equal(0, Control<NumericUpDown>(form, "cbox_ordenador_puerto").Value);
+                Assert.Equal(0, Control<NumericUpDown>(form, "num_ordenador_puerto").Value);
                 Assert.Equal(0, Control<ComboBox>(form, "cbox_ordenador_tipo").SelectedIndex);
                 Assert.True(eliminar.Enabled);
 

@@ -155,7 +155,7 @@ namespace WindowsFormsApplication1
             Settings.Default.puerto_local = puerto_local;
 
             Settings.Default.mostrar = mostrar;
-            Settings.Default.pantalla_completa = cbox_pantalla_completa.Checked;
+            Settings.Default.pantalla_completa = chk_pantalla_completa.Checked;
             Settings.Default.browser_URL = txt_url.Text;
 
             Settings.Default.url_x = Convert.ToInt32(num_url_x.Value);
@@ -314,7 +314,7 @@ namespace WindowsFormsApplication1
             // raises cbox_pantalla_color_SelectedIndexChanged, which refreshes the preview panel
             // and pantalla_color_fondo.
             cbox_pantalla_color.Text = Settings.Default.pantalla_color_fondo;
-            cbox_pantalla_completa.Checked = Settings.Default.pantalla_completa;
+            chk_pantalla_completa.Checked = Settings.Default.pantalla_completa;
 
             num_url_x.Value = Settings.Default.url_x;
             num_url_y.Value = Settings.Default.url_y;
@@ -381,7 +381,7 @@ namespace WindowsFormsApplication1
             texto_mensaje = "Deberá reiniciar TurneroServer para que los cambios sean tomados, ¿Desea continuar?";
 
             // Saving and closing follow only when the user answers OK; Cancel keeps the form open.
-            DialogResult result = MessageBox.Show(this, texto_mensaje, texto_titulo, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk); ;
+            DialogResult result = MessageBox.Show(this, texto_mensaje, texto_titulo, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
             if (result == DialogResult.OK)
             {
@@ -390,7 +390,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_sonido_examinar_Click(object sender, EventArgs e)
         {
             if (open_buscar_sonido.ShowDialog() == DialogResult.OK)
             {
@@ -434,13 +434,13 @@ namespace WindowsFormsApplication1
                 p.numero = cbox_ordenador_num.Text;
                 p.ip = txt_ordenador_ip.Text;
                 p.tipo = cbox_ordenador_tipo.Text;
-                p.puerto = Convert.ToInt32(cbox_ordenador_puerto.Value);
+                p.puerto = Convert.ToInt32(num_ordenador_puerto.Value);
                 listaPuestos.Add(p);
                 // With chk_mantener_conf checked, port, type and IP stay filled so several
                 // counters with the same settings can be added in a row.
                 if (!chk_mantener_conf.Checked)
                 {
-                    cbox_ordenador_puerto.Value = 0;
+                    num_ordenador_puerto.Value = 0;
                     cbox_ordenador_tipo.SelectedIndex = 0;
                     txt_ordenador_ip.Text = "";
                 }
@@ -542,7 +542,7 @@ namespace WindowsFormsApplication1
             pantalla_color_fondo = cbox_pantalla_color.Text;
         }
 
-        private void btn_video_buscar_Click_1(object sender, EventArgs e)
+        private void btn_video_buscar_Click(object sender, EventArgs e)
         {
             if (open_video_buscar.ShowDialog() == DialogResult.OK)
             {
@@ -552,7 +552,7 @@ namespace WindowsFormsApplication1
 
         private void cbox_marquee_color_SelectedIndexChanged(object sender, EventArgs e)
         {
-            pane_marquee.BackColor = Color.FromName(cbox_marquee_color.Text);
+            panel_marquee.BackColor = Color.FromName(cbox_marquee_color.Text);
         }
 
         private void cbox_clock_color_SelectedIndexChanged(object sender, EventArgs e)

@@ -100,7 +100,7 @@ namespace WindowsFormsApplication1
             this.cbox_clock_color = new System.Windows.Forms.ComboBox();
             this.panel_clock = new System.Windows.Forms.Panel();
             this.tab_marquee = new System.Windows.Forms.TabPage();
-            this.groupMArquee = new System.Windows.Forms.GroupBox();
+            this.groupMarquee = new System.Windows.Forms.GroupBox();
             this.num_marquesina_refresco = new System.Windows.Forms.NumericUpDown();
             this.label87 = new System.Windows.Forms.Label();
             this.label86 = new System.Windows.Forms.Label();
@@ -128,7 +128,7 @@ namespace WindowsFormsApplication1
             this.txt_marquee3 = new System.Windows.Forms.TextBox();
             this.cbox_marquee_color = new System.Windows.Forms.ComboBox();
             this.txt_marquee2 = new System.Windows.Forms.TextBox();
-            this.pane_marquee = new System.Windows.Forms.Panel();
+            this.panel_marquee = new System.Windows.Forms.Panel();
             this.Cajas = new System.Windows.Forms.TabPage();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.chk_operador_activo = new System.Windows.Forms.CheckBox();
@@ -288,7 +288,7 @@ namespace WindowsFormsApplication1
             this.label17 = new System.Windows.Forms.Label();
             this.cbox_color_parpadeo = new System.Windows.Forms.ComboBox();
             this.panel_color_parpadeo = new System.Windows.Forms.Panel();
-            this.groupPAntalla = new System.Windows.Forms.GroupBox();
+            this.groupPantalla = new System.Windows.Forms.GroupBox();
             this.label85 = new System.Windows.Forms.Label();
             this.label84 = new System.Windows.Forms.Label();
             this.label82 = new System.Windows.Forms.Label();
@@ -300,7 +300,7 @@ namespace WindowsFormsApplication1
             this.num_display_position_x = new System.Windows.Forms.NumericUpDown();
             this.num_display_position_y = new System.Windows.Forms.NumericUpDown();
             this.lbl_display_position = new System.Windows.Forms.Label();
-            this.cbox_pantalla_completa = new System.Windows.Forms.CheckBox();
+            this.chk_pantalla_completa = new System.Windows.Forms.CheckBox();
             this.lbl_display_size = new System.Windows.Forms.Label();
             this.num_display_x = new System.Windows.Forms.NumericUpDown();
             this.label43 = new System.Windows.Forms.Label();
@@ -316,7 +316,7 @@ namespace WindowsFormsApplication1
             this.lbl_ordenador_ip = new System.Windows.Forms.Label();
             this.chk_mantener_conf = new System.Windows.Forms.CheckBox();
             this.lbl_ordenador_puerto = new System.Windows.Forms.Label();
-            this.cbox_ordenador_puerto = new System.Windows.Forms.NumericUpDown();
+            this.num_ordenador_puerto = new System.Windows.Forms.NumericUpDown();
             this.cbox_ordenador_tipo = new System.Windows.Forms.ComboBox();
             this.btn_ordenador_agregar = new System.Windows.Forms.Button();
             this.lbl_ordenador_tipo = new System.Windows.Forms.Label();
@@ -350,7 +350,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.num_clock_x)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_clock_size)).BeginInit();
             this.tab_marquee.SuspendLayout();
-            this.groupMArquee.SuspendLayout();
+            this.groupMarquee.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_marquesina_refresco)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbar_marquee_velocity)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_marquee_y)).BeginInit();
@@ -406,7 +406,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.pictureSkin_image)).BeginInit();
             this.groupBox7.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_principal_parpadeos)).BeginInit();
-            this.groupPAntalla.SuspendLayout();
+            this.groupPantalla.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_pasar_a_espera)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numWaitTime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_display_position_x)).BeginInit();
@@ -415,7 +415,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.num_display_y)).BeginInit();
             this.tab_clients.SuspendLayout();
             this.groupClientesRed.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_ordenador_puerto)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_ordenador_puerto)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_ordenadores)).BeginInit();
             this.tabControl1.SuspendLayout();
             this.SuspendLayout();
@@ -456,7 +456,7 @@ namespace WindowsFormsApplication1
             // 
             // tab_screen
             // 
-            this.tab_screen.Controls.Add(this.groupPAntalla);
+            this.tab_screen.Controls.Add(this.groupPantalla);
             this.tab_screen.Controls.Add(this.groupBox1);
             this.tab_screen.Controls.Add(this.groupBox7);
             this.tab_screen.Location = new System.Drawing.Point(4, 22);
@@ -465,30 +465,30 @@ namespace WindowsFormsApplication1
             this.tab_screen.TabIndex = 0;
             this.tab_screen.Text = "Pantalla";
             // 
-            // groupPAntalla
+            // groupPantalla
             // 
-            this.groupPAntalla.Controls.Add(this.lbl_display_size);
-            this.groupPAntalla.Controls.Add(this.num_display_x);
-            this.groupPAntalla.Controls.Add(this.label43);
-            this.groupPAntalla.Controls.Add(this.num_display_y);
-            this.groupPAntalla.Controls.Add(this.cbox_pantalla_completa);
-            this.groupPAntalla.Controls.Add(this.lbl_display_position);
-            this.groupPAntalla.Controls.Add(this.num_display_position_x);
-            this.groupPAntalla.Controls.Add(this.label85);
-            this.groupPAntalla.Controls.Add(this.num_display_position_y);
-            this.groupPAntalla.Controls.Add(this.chk_always_on_top);
-            this.groupPAntalla.Controls.Add(this.lbl_wait_time);
-            this.groupPAntalla.Controls.Add(this.numWaitTime);
-            this.groupPAntalla.Controls.Add(this.label2);
-            this.groupPAntalla.Controls.Add(this.label82);
-            this.groupPAntalla.Controls.Add(this.num_pasar_a_espera);
-            this.groupPAntalla.Controls.Add(this.label84);
-            this.groupPAntalla.Location = new System.Drawing.Point(6, 6);
-            this.groupPAntalla.Name = "groupPAntalla";
-            this.groupPAntalla.Size = new System.Drawing.Size(608, 129);
-            this.groupPAntalla.TabIndex = 0;
-            this.groupPAntalla.TabStop = false;
-            this.groupPAntalla.Text = "Pantalla";
+            this.groupPantalla.Controls.Add(this.lbl_display_size);
+            this.groupPantalla.Controls.Add(this.num_display_x);
+            this.groupPantalla.Controls.Add(this.label43);
+            this.groupPantalla.Controls.Add(this.num_display_y);
+            this.groupPantalla.Controls.Add(this.chk_pantalla_completa);
+            this.groupPantalla.Controls.Add(this.lbl_display_position);
+            this.groupPantalla.Controls.Add(this.num_display_position_x);
+            this.groupPantalla.Controls.Add(this.label85);
+            this.groupPantalla.Controls.Add(this.num_display_position_y);
+            this.groupPantalla.Controls.Add(this.chk_always_on_top);
+            this.groupPantalla.Controls.Add(this.lbl_wait_time);
+            this.groupPantalla.Controls.Add(this.numWaitTime);
+            this.groupPantalla.Controls.Add(this.label2);
+            this.groupPantalla.Controls.Add(this.label82);
+            this.groupPantalla.Controls.Add(this.num_pasar_a_espera);
+            this.groupPantalla.Controls.Add(this.label84);
+            this.groupPantalla.Location = new System.Drawing.Point(6, 6);
+            this.groupPantalla.Name = "groupPantalla";
+            this.groupPantalla.Size = new System.Drawing.Size(608, 129);
+            this.groupPantalla.TabIndex = 0;
+            this.groupPantalla.TabStop = false;
+            this.groupPantalla.Text = "Pantalla";
             // 
             // lbl_display_size
             // 
@@ -538,13 +538,13 @@ namespace WindowsFormsApplication1
             this.num_display_y.Size = new System.Drawing.Size(65, 20);
             this.num_display_y.TabIndex = 1;
             // 
-            // cbox_pantalla_completa
+            // chk_pantalla_completa
             // 
-            this.cbox_pantalla_completa.Location = new System.Drawing.Point(285, 21);
-            this.cbox_pantalla_completa.Name = "cbox_pantalla_completa";
-            this.cbox_pantalla_completa.Size = new System.Drawing.Size(143, 17);
-            this.cbox_pantalla_completa.TabIndex = 2;
-            this.cbox_pantalla_completa.Text = "Pantalla completa";
+            this.chk_pantalla_completa.Location = new System.Drawing.Point(285, 21);
+            this.chk_pantalla_completa.Name = "chk_pantalla_completa";
+            this.chk_pantalla_completa.Size = new System.Drawing.Size(143, 17);
+            this.chk_pantalla_completa.TabIndex = 2;
+            this.chk_pantalla_completa.Text = "Pantalla completa";
             // 
             // lbl_display_position
             // 
@@ -1486,7 +1486,7 @@ namespace WindowsFormsApplication1
             this.btn_sonido_examinar.Size = new System.Drawing.Size(75, 23);
             this.btn_sonido_examinar.TabIndex = 2;
             this.btn_sonido_examinar.Text = "Examinar";
-            this.btn_sonido_examinar.Click += new System.EventHandler(this.button1_Click);
+            this.btn_sonido_examinar.Click += new System.EventHandler(this.btn_sonido_examinar_Click);
             // 
             // chk_sonido_activo
             // 
@@ -1540,7 +1540,7 @@ namespace WindowsFormsApplication1
             this.btn_video_buscar.Size = new System.Drawing.Size(75, 23);
             this.btn_video_buscar.TabIndex = 1;
             this.btn_video_buscar.Text = "Examinar";
-            this.btn_video_buscar.Click += new System.EventHandler(this.btn_video_buscar_Click_1);
+            this.btn_video_buscar.Click += new System.EventHandler(this.btn_video_buscar_Click);
             // 
             // chk_video_activo
             // 
@@ -1929,7 +1929,7 @@ namespace WindowsFormsApplication1
             this.cbox_box_actual_color.Name = "cbox_box_actual_color";
             this.cbox_box_actual_color.Size = new System.Drawing.Size(160, 21);
             this.cbox_box_actual_color.TabIndex = 4;
-            this.cbox_box_actual_color.SelectedIndexChanged += new System.EventHandler(this.cbox_caja_nombre_color_SelectedIndexChanged);
+            this.cbox_box_actual_color.SelectedIndexChanged += new System.EventHandler(this.cbox_box_actual_color_SelectedIndexChanged);
             // 
             // panel_box_actual_color
             // 
@@ -2105,7 +2105,7 @@ namespace WindowsFormsApplication1
             this.cbox_siguiente_color.Name = "cbox_siguiente_color";
             this.cbox_siguiente_color.Size = new System.Drawing.Size(160, 21);
             this.cbox_siguiente_color.TabIndex = 5;
-            this.cbox_siguiente_color.SelectedIndexChanged += new System.EventHandler(this.cbox_caja_numero_color_SelectedIndexChanged);
+            this.cbox_siguiente_color.SelectedIndexChanged += new System.EventHandler(this.cbox_siguiente_color_SelectedIndexChanged);
             // 
             // panel_siguiente_color
             // 
@@ -2308,49 +2308,49 @@ namespace WindowsFormsApplication1
             // 
             // tab_marquee
             // 
-            this.tab_marquee.Controls.Add(this.groupMArquee);
+            this.tab_marquee.Controls.Add(this.groupMarquee);
             this.tab_marquee.Location = new System.Drawing.Point(4, 22);
             this.tab_marquee.Name = "tab_marquee";
             this.tab_marquee.Size = new System.Drawing.Size(628, 434);
             this.tab_marquee.TabIndex = 4;
             this.tab_marquee.Text = "Marquesina";
             // 
-            // groupMArquee
+            // groupMarquee
             // 
-            this.groupMArquee.Controls.Add(this.chk_marquesina_activa);
-            this.groupMArquee.Controls.Add(this.label20);
-            this.groupMArquee.Controls.Add(this.txt_marquee_url);
-            this.groupMArquee.Controls.Add(this.label87);
-            this.groupMArquee.Controls.Add(this.num_marquesina_refresco);
-            this.groupMArquee.Controls.Add(this.label86);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_Text1);
-            this.groupMArquee.Controls.Add(this.txt_marquee1);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_Text2);
-            this.groupMArquee.Controls.Add(this.txt_marquee2);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_Text3);
-            this.groupMArquee.Controls.Add(this.txt_marquee3);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_Text4);
-            this.groupMArquee.Controls.Add(this.txt_marquee4);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_Text5);
-            this.groupMArquee.Controls.Add(this.txt_marquee5);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_font);
-            this.groupMArquee.Controls.Add(this.cbox_marquee_font);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_size);
-            this.groupMArquee.Controls.Add(this.num_marquee_size);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_color);
-            this.groupMArquee.Controls.Add(this.cbox_marquee_color);
-            this.groupMArquee.Controls.Add(this.pane_marquee);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_pos);
-            this.groupMArquee.Controls.Add(this.label103);
-            this.groupMArquee.Controls.Add(this.num_marquee_y);
-            this.groupMArquee.Controls.Add(this.lbl_marquee_velocity);
-            this.groupMArquee.Controls.Add(this.tbar_marquee_velocity);
-            this.groupMArquee.Location = new System.Drawing.Point(6, 6);
-            this.groupMArquee.Name = "groupMArquee";
-            this.groupMArquee.Size = new System.Drawing.Size(608, 340);
-            this.groupMArquee.TabIndex = 0;
-            this.groupMArquee.TabStop = false;
-            this.groupMArquee.Text = "Marquesina";
+            this.groupMarquee.Controls.Add(this.chk_marquesina_activa);
+            this.groupMarquee.Controls.Add(this.label20);
+            this.groupMarquee.Controls.Add(this.txt_marquee_url);
+            this.groupMarquee.Controls.Add(this.label87);
+            this.groupMarquee.Controls.Add(this.num_marquesina_refresco);
+            this.groupMarquee.Controls.Add(this.label86);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_Text1);
+            this.groupMarquee.Controls.Add(this.txt_marquee1);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_Text2);
+            this.groupMarquee.Controls.Add(this.txt_marquee2);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_Text3);
+            this.groupMarquee.Controls.Add(this.txt_marquee3);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_Text4);
+            this.groupMarquee.Controls.Add(this.txt_marquee4);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_Text5);
+            this.groupMarquee.Controls.Add(this.txt_marquee5);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_font);
+            this.groupMarquee.Controls.Add(this.cbox_marquee_font);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_size);
+            this.groupMarquee.Controls.Add(this.num_marquee_size);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_color);
+            this.groupMarquee.Controls.Add(this.cbox_marquee_color);
+            this.groupMarquee.Controls.Add(this.panel_marquee);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_pos);
+            this.groupMarquee.Controls.Add(this.label103);
+            this.groupMarquee.Controls.Add(this.num_marquee_y);
+            this.groupMarquee.Controls.Add(this.lbl_marquee_velocity);
+            this.groupMarquee.Controls.Add(this.tbar_marquee_velocity);
+            this.groupMarquee.Location = new System.Drawing.Point(6, 6);
+            this.groupMarquee.Name = "groupMarquee";
+            this.groupMarquee.Size = new System.Drawing.Size(608, 340);
+            this.groupMarquee.TabIndex = 0;
+            this.groupMarquee.TabStop = false;
+            this.groupMarquee.Text = "Marquesina";
             // 
             // chk_marquesina_activa
             // 
@@ -2523,11 +2523,11 @@ namespace WindowsFormsApplication1
             this.cbox_marquee_color.TabIndex = 10;
             this.cbox_marquee_color.SelectedIndexChanged += new System.EventHandler(this.cbox_marquee_color_SelectedIndexChanged);
             // 
-            // pane_marquee
+            // panel_marquee
             // 
-            this.pane_marquee.Location = new System.Drawing.Point(252, 262);
-            this.pane_marquee.Name = "pane_marquee";
-            this.pane_marquee.Size = new System.Drawing.Size(21, 21);
+            this.panel_marquee.Location = new System.Drawing.Point(252, 262);
+            this.panel_marquee.Name = "panel_marquee";
+            this.panel_marquee.Size = new System.Drawing.Size(21, 21);
             // 
             // lbl_marquee_pos
             // 
@@ -3368,7 +3368,7 @@ namespace WindowsFormsApplication1
             this.groupClientesRed.Controls.Add(this.lbl_ordenador_ip);
             this.groupClientesRed.Controls.Add(this.txt_ordenador_ip);
             this.groupClientesRed.Controls.Add(this.lbl_ordenador_puerto);
-            this.groupClientesRed.Controls.Add(this.cbox_ordenador_puerto);
+            this.groupClientesRed.Controls.Add(this.num_ordenador_puerto);
             this.groupClientesRed.Controls.Add(this.chk_mantener_conf);
             this.groupClientesRed.Controls.Add(this.btn_ordenador_agregar);
             this.groupClientesRed.Controls.Add(this.btn_ordenador_eliminar);
@@ -3449,17 +3449,17 @@ namespace WindowsFormsApplication1
             this.lbl_ordenador_puerto.Size = new System.Drawing.Size(50, 13);
             this.lbl_ordenador_puerto.Text = "Puerto:";
             // 
-            // cbox_ordenador_puerto
+            // num_ordenador_puerto
             // 
-            this.cbox_ordenador_puerto.Location = new System.Drawing.Point(487, 19);
-            this.cbox_ordenador_puerto.Maximum = new decimal(new int[] {
+            this.num_ordenador_puerto.Location = new System.Drawing.Point(487, 19);
+            this.num_ordenador_puerto.Maximum = new decimal(new int[] {
             65535,
             0,
             0,
             0});
-            this.cbox_ordenador_puerto.Name = "cbox_ordenador_puerto";
-            this.cbox_ordenador_puerto.Size = new System.Drawing.Size(65, 20);
-            this.cbox_ordenador_puerto.TabIndex = 3;
+            this.num_ordenador_puerto.Name = "num_ordenador_puerto";
+            this.num_ordenador_puerto.Size = new System.Drawing.Size(65, 20);
+            this.num_ordenador_puerto.TabIndex = 3;
             // 
             // chk_mantener_conf
             // 
@@ -3567,8 +3567,8 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.num_clock_x)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_clock_size)).EndInit();
             this.tab_marquee.ResumeLayout(false);
-            this.groupMArquee.ResumeLayout(false);
-            this.groupMArquee.PerformLayout();
+            this.groupMarquee.ResumeLayout(false);
+            this.groupMarquee.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_marquesina_refresco)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbar_marquee_velocity)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_marquee_y)).EndInit();
@@ -3636,8 +3636,8 @@ namespace WindowsFormsApplication1
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_principal_parpadeos)).EndInit();
-            this.groupPAntalla.ResumeLayout(false);
-            this.groupPAntalla.PerformLayout();
+            this.groupPantalla.ResumeLayout(false);
+            this.groupPantalla.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_pasar_a_espera)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numWaitTime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_display_position_x)).EndInit();
@@ -3648,7 +3648,7 @@ namespace WindowsFormsApplication1
             this.tab_clients.PerformLayout();
             this.groupClientesRed.ResumeLayout(false);
             this.groupClientesRed.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_ordenador_puerto)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_ordenador_puerto)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_ordenadores)).EndInit();
             this.tabControl1.ResumeLayout(false);
             this.ResumeLayout(false);

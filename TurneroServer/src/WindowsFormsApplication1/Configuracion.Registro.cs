@@ -220,16 +220,13 @@ namespace WindowsFormsApplication1
             panel_color_parpadeo.BackColor = Color.FromName(cbox_color_parpadeo.Text);
         }
 
-        private void cbox_caja_nombre_color_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbox_box_actual_color_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The preview reads cbox_box_actual_color, not the combo box named in the handler, so
-            // it follows whichever control this event is wired to.
             panel_box_actual_color.BackColor = Color.FromName(cbox_box_actual_color.Text);
         }
 
-        private void cbox_caja_numero_color_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbox_siguiente_color_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // As above, this reads cbox_siguiente_color, whatever the handler's name says.
             panel_siguiente_color.BackColor = Color.FromName(cbox_siguiente_color.Text);
         }
 

@@ -138,7 +138,7 @@ namespace WindowsFormsApplication1
         private ComboBox cbox_clock_color;
         private Panel panel_clock;
         private TabPage tab_marquee;
-        private GroupBox groupMArquee;
+        private GroupBox groupMarquee;
         private NumericUpDown num_marquesina_refresco;
         private Label label87;
         private Label label86;
@@ -166,7 +166,7 @@ namespace WindowsFormsApplication1
         private TextBox txt_marquee3;
         private ComboBox cbox_marquee_color;
         private TextBox txt_marquee2;
-        private Panel pane_marquee;
+        private Panel panel_marquee;
         private TabPage Cajas;
         private GroupBox groupBox4;
         private CheckBox chk_operador_activo;
@@ -326,7 +326,7 @@ namespace WindowsFormsApplication1
         private Label label17;
         private ComboBox cbox_color_parpadeo;
         private Panel panel_color_parpadeo;
-        private GroupBox groupPAntalla;
+        private GroupBox groupPantalla;
         private Label label85;
         private Label label84;
         private Label label82;
@@ -338,7 +338,7 @@ namespace WindowsFormsApplication1
         private NumericUpDown num_display_position_x;
         private NumericUpDown num_display_position_y;
         private Label lbl_display_position;
-        private CheckBox cbox_pantalla_completa;
+        private CheckBox chk_pantalla_completa;
         private Label lbl_display_size;
         private NumericUpDown num_display_x;
         private Label label43;
@@ -354,7 +354,7 @@ namespace WindowsFormsApplication1
         private Label lbl_ordenador_ip;
         private CheckBox chk_mantener_conf;
         private Label lbl_ordenador_puerto;
-        private NumericUpDown cbox_ordenador_puerto;
+        private NumericUpDown num_ordenador_puerto;
         private ComboBox cbox_ordenador_tipo;
         private Button btn_ordenador_agregar;
         private Label lbl_ordenador_tipo;
