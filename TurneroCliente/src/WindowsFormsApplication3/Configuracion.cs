@@ -45,7 +45,7 @@ namespace WindowsFormsApplication3
             }
             catch
             {
-                DialogResult result = MessageBox.Show(this, "Error al guardar", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, "Error al guardar", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public void leerConfiguracion()
@@ -87,18 +87,18 @@ namespace WindowsFormsApplication3
                 // value shows no message at all.
                 if (Turnero.Properties.Settings.Default.idioma == 0)
                 {
-                    DialogResult result = MessageBox.Show(this, "Error reading configuration", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(this, "Error reading configuration", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
                 if (Turnero.Properties.Settings.Default.idioma == 1)
                 {
-                    DialogResult result = MessageBox.Show(this, "Error en la lectura de la configuracion", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(this, "Error en la lectura de la configuracion", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 }
 
                 if (Turnero.Properties.Settings.Default.idioma == 2)
                 {
-                    DialogResult result = MessageBox.Show(this, "Erro na leitura da configuração", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(this, "Erro na leitura da configuração", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 }
             }
@@ -113,13 +113,13 @@ namespace WindowsFormsApplication3
                 // Convert.ToInt32 throws on empty or non-numeric text. The catch below then
                 // reports it as a save error, and nothing is stored.
                 if (Convert.ToInt32(txt_puerto_destino.Text) < 1 ||
-                    Convert.ToInt32(txt_puerto_destino.Text) > 65535)
+                    Convert.ToInt32(txt_puerto_destino.Text) > IPEndPoint.MaxPort)
                 {
                     return;
                 }
 
                 if (Convert.ToInt32(txt_puerto_local.Text) < 1 ||
-                    Convert.ToInt32(txt_puerto_local.Text) > 65535)
+                    Convert.ToInt32(txt_puerto_local.Text) > IPEndPoint.MaxPort)
                 { return; }
                 
 
@@ -127,11 +127,11 @@ namespace WindowsFormsApplication3
                 guardarConfiguracion();
                 // The stored values are only picked up when the client starts, so a running
                 // connection keeps its old address and ports.
-                DialogResult result = MessageBox.Show(this, "Deberá reiniciar el cliente para tomar los cambios", 
-                                                      "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, "Deberá reiniciar el cliente para tomar los cambios", 
+                                "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
         } catch
             {
-                DialogResult result = MessageBox.Show(this, "Error al guardar", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, "Error al guardar", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }

@@ -20,7 +20,7 @@ namespace WindowsFormsApplication3
             InitializeComponent();
             leerTickets(group);
             this.lbl_total.Text = "Total:" + listaTickets.Count; //mostrar la cantidad de tickets pendientes
-            tes();
+            mostrarTickets();
             if (Turnero.Properties.Settings.Default.idioma == 0)
             {
                 this.Text = "Pending tickets";
@@ -72,11 +72,11 @@ namespace WindowsFormsApplication3
             }
             catch
             {
-                DialogResult result = MessageBox.Show(this, "Error al leer los tickets pendientes", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, "Error al leer los tickets pendientes", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
-        public void tes()
+        public void mostrarTickets()
         {
             for (int i = 0; i < listaTickets.Count; i++)
             {
