@@ -499,11 +499,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
-                XmlSerializer s = new XmlSerializer(typeof(List<Puesto>));
-
-                TextWriter Filestream = new StreamWriter(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\direcciones_puestos.xml");
-                s.Serialize(Filestream, listaPuestos);
-                Filestream.Close();
+                generarXml();
             }
             
         }
